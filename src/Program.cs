@@ -8,5 +8,11 @@ app.UseStaticFiles(new StaticFileOptions
     FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "node_modules")),
     RequestPath = "/lib"
 });
+if (app.Environment.IsDevelopment())
+    app.UseStaticFiles(new StaticFileOptions
+    {
+        FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "../stubs")),
+        RequestPath = "/stubs"
+    });
 app.MapDefaultControllerRoute();
 app.Run();

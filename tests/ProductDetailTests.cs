@@ -15,6 +15,8 @@ public class ProductDetailTests(WebApplicationFactory<Program> factory) : IClass
         var html = await factory.CreateClient().GetStringAsync(Url);
         Assert.Contains("bg-transparent", html);
         Assert.DoesNotContain("trace-tab", html);
+        Assert.Contains("<script src=\"/stubs/recaptcha.js\">", html);
+        Assert.Contains("onclick=\"RenderRatingRecaptcha('dev-site-key')\"", html);
         Assert.Matches(@"id=""product-infor""[^>]*>Tra &lt;b&gt;</div>", html);
         Assert.Matches(@"id=""product-reviews""[^>]*>\s*<form>\s*<input type=""hidden"" name=""ProductId"" value=""42""", html);
     }
